@@ -53,7 +53,6 @@ namespace LorveNia
             this.Controls.Add(this.pbImageTX);
             this.Controls.Add(this.lblname);
             this.Controls.Add(this.pbImageAN);
-            this.Cursor = System.Windows.Forms.Cursors.Hand;
             this.Size = new System.Drawing.Size(160, 42);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -80,7 +80,6 @@ namespace LorveNia
             // 
             this.pb小窗口.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.pb小窗口.BackColor = System.Drawing.Color.FromArgb(10, 159, 231);
-            this.pb小窗口.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pb小窗口.Location = new System.Drawing.Point(1180, 9);
             this.pb小窗口.Name = "pb小窗口";
             this.pb小窗口.Size = new System.Drawing.Size(16, 16);
@@ -92,7 +91,6 @@ namespace LorveNia
             // 
             this.pb还原.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.pb还原.BackColor = System.Drawing.Color.FromArgb(150, 220, 254);
-            this.pb还原.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pb还原.Location = new System.Drawing.Point(1180, 9);
             this.pb还原.Name = "pb还原";
             this.pb还原.Size = new System.Drawing.Size(16, 16);
@@ -104,7 +102,6 @@ namespace LorveNia
             // 
             this.pl最大化.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.pl最大化.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.pl最大化.Cursor = System.Windows.Forms.Cursors.Hand;
             this.pl最大化.Location = new System.Drawing.Point(1206, 9);
             this.pl最大化.Name = "pl最大化";
             this.pl最大化.Size = new System.Drawing.Size(16, 16);

@@ -96,7 +96,6 @@ namespace LorveNia
             // 
             this.ClientSize = new System.Drawing.Size(440, 300);
             this.Controls.Add(this.lvGames);
-            this.Icon = Properties.Resources.盒子;
             this.Name = "MainGame";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
