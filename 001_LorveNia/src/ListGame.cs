@@ -68,12 +68,13 @@ namespace LorveNia
         /// </summary>
         private void SetWindowRegion()
         {
-            System.Drawing.Drawing2D.GraphicsPath FormPath = new System.Drawing.Drawing2D.GraphicsPath();
+            System.Drawing.Drawing2D.GraphicsPath FormPath;
             System.Drawing.Rectangle rect = new System.Drawing.Rectangle(0, 0, this.Width, this.Height);
             FormPath = GetRoundedRectPath(rect, 10);
             // The region is fixed in pixels, so it has to be rebuilt after every size change or
             // the old outline would clip the window.
             this.Region = new System.Drawing.Region(FormPath);
+            FormPath.Dispose();//Region复制了路径，用完即释放
         }
         private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
         {
@@ -169,6 +170,7 @@ namespace LorveNia
         public void AddGamelist(GameClassList _gameclasslist)
         {
             AnnTags _AnnTags = addMenuList(_gameclasslist); //添加游戏菜单
+            fpleft.MouseDown -= ListGame_MouseDown;//只订阅一次，避免每添加一个游戏重复拖动
             fpleft.MouseDown += ListGame_MouseDown;//面板添加鼠标移动事件
             _gameclasslist._AnnTags = _AnnTags;
             #region 游戏列表
@@ -300,18 +302,18 @@ namespace LorveNia
 
             _AnnTags.lblname.Text = _AnnTags.Name.ToString();
 
-            // The label is tried at 10, then 9, then 8 leading characters plus "..". After each
-            // trim the width is checked again against 90 px. A name still too wide after the third
-            // trim is left as it is.
+            // The label is tried at 10, then 9, then 8 leading characters (at most the whole name)
+            // plus "..". After each trim the width is checked again against 90 px. A name still too
+            // wide after the third trim is left as it is.
             if (_AnnTags.lblname.Width > 90)
             {
-                _AnnTags.lblname.Text = _AnnTags.Name.Substring(0, 10) + "..";
+                _AnnTags.lblname.Text = _AnnTags.Name.Substring(0, Math.Min(10, _AnnTags.Name.Length)) + "..";
                 if (_AnnTags.lblname.Width > 90)
                 {
-                    _AnnTags.lblname.Text = _AnnTags.Name.Substring(0, 9) + "..";
+                    _AnnTags.lblname.Text = _AnnTags.Name.Substring(0, Math.Min(9, _AnnTags.Name.Length)) + "..";
                     if (_AnnTags.lblname.Width > 90)
                     {
-                        _AnnTags.lblname.Text = _AnnTags.Name.Substring(0, 8) + "..";
+                        _AnnTags.lblname.Text = _AnnTags.Name.Substring(0, Math.Min(8, _AnnTags.Name.Length)) + "..";
                     }
                 }
             }
@@ -692,13 +694,13 @@ namespace LorveNia
             {
                 // 0x84 is WM_NCHITTEST. The base handler runs first so its result stays for the
                 // interior. Only a 10 px band along each edge is turned into a resize code. The
-                // cursor comes packed as screen x in the low word and y in the high word, so it is
-                // converted to client coordinates before testing. Example: client point (4, 760)
+                // cursor comes packed as signed screen x in the low word and y in the high word, so
+                // it is converted to client coordinates before testing. Example: client point (4, 760)
                 // on a 768-high client gives HTBOTTOMLEFT.
                 case 0x84:
                     base.WndProc(ref m);
-                    Point vPoint = new Point((int)m.LParam & 0xFFFF,
-                        (int)m.LParam >> 16 & 0xFFFF);
+                    Point vPoint = new Point((short)((long)m.LParam & 0xFFFF),
+                        (short)((long)m.LParam >> 16 & 0xFFFF));
                     vPoint = PointToClient(vPoint);
                     if (vPoint.X <= Guying_HTLEFT)
                         if (vPoint.Y <= Guying_HTLEFT)
@@ -778,8 +780,8 @@ namespace LorveNia
         private void 导航按钮_MouseEnter(object sender, EventArgs e)
         {
             AnnTags _anntags = (AnnTags)sender;
-            // The selected tag keeps its selected colours on hover. A new ToolTip is created on
-            // each entry.
+            // The selected tag keeps its selected colours on hover. All tags share the form's one
+            // ToolTip.
             if (_anntags.Name != ANName)//如果AnnTags的名称不等于鼠标指向的名称时
             {
                 _anntags.BackColor = ColorTranslator.FromHtml("#3ab4ef");
@@ -787,7 +789,6 @@ namespace LorveNia
                 _anntags.pbImageAN.BackgroundImage = Properties.Resources.标签关闭按钮;
 
 
-                ToolTip aa = new ToolTip();
                 aa.InitialDelay = 100;
                 aa.ShowAlways = true;
                 aa.SetToolTip(_anntags, _anntags.Name);
@@ -866,7 +867,6 @@ namespace LorveNia
             _anntags.lblname.ForeColor = ColorTranslator.FromHtml("#333333");
             _anntags.pbImageAN.BackgroundImage = Properties.Resources.标签关闭按钮;
 
-            ToolTip aa = new ToolTip();
             aa.InitialDelay = 100;
             aa.ShowAlways = true;
             aa.SetToolTip(_ANlbl, _anntags.Name);
@@ -1014,6 +1014,7 @@ namespace LorveNia
         #region 窗体设计器生成的代码
 
         private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.ToolTip aa;
         public System.Windows.Forms.Label lblname;
         public System.Windows.Forms.FlowLayoutPanel fpleft;
         public System.Windows.Forms.Panel plGame;
@@ -1031,6 +1032,8 @@ namespace LorveNia
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.aa = new System.Windows.Forms.ToolTip(this.components);
             this.splitContainer = new System.Windows.Forms.SplitContainer();
             this.pl分割线 = new System.Windows.Forms.Panel();
             this.fpleft = new System.Windows.Forms.FlowLayoutPanel();

@@ -72,6 +72,12 @@ public class ListGameTests : IDisposable
         Assert.Same(list, main.listGame);
         Assert.Equal(new[] { Xiao, Dragon }, Tags());
         Assert.Equal(Dragon, list.ANName);
+
+        // Nine characters, but wider than the 90 px the label allows.
+        GameClassList shortName = new GameClassList { gamename = "传奇", servername = "一区", userType = "active", d_nickname = "龙傲天", gameimageurl = "" };
+        main.lvGames.Items.Add(new ListViewItem(new[] { "传奇", "一区", "lorve004", "未运行" }) { Tag = shortName });
+        Open(3);
+        Assert.Equal(new[] { "龙傲天-一区-传奇", Xiao, Dragon }, Tags());
     }
 
     [Fact]
