@@ -249,15 +249,14 @@ namespace LorveNia
                         // in their own window.
                         if (!GameClassListForms[i].isseparate)//判断游戏未拆分
                         {
-                            // 0 and 5 are SW_HIDE and SW_SHOW, as in the constants above. isshow
-                            // is cleared only for the hidden games.
-                            ShowWindow(GameClassListForms[i].intptr, 0);//隐藏游戏列表
+                            // isshow is cleared only for the hidden games.
+                            ShowWindow(GameClassListForms[i].intptr, SW_HIDE);//隐藏游戏列表
                             GameClassListForms[i].isshow = false;
                         }
                     }
                     else
                     {
-                        ShowWindow(GameClassListForms[i].intptr, 5);//显示游戏列表
+                        ShowWindow(GameClassListForms[i].intptr, SW_SHOW);//显示游戏列表
                     }
                 }
             }
@@ -833,13 +832,13 @@ namespace LorveNia
                         // must point to the same GameClassList entry.
                         if (GameClassListForms[i]._AnnTags == _anntags)
                         {
-                            ShowWindow(GameClassListForms[i].intptr, 5);//显示当前子游戏窗口
+                            ShowWindow(GameClassListForms[i].intptr, SW_SHOW);//显示当前子游戏窗口
                         }
                         else
                         {
                             if (!GameClassListForms[i].isseparate)//判断是否拆分，如果没有拆分，隐藏子游戏窗口
                             {
-                                ShowWindow(GameClassListForms[i].intptr, 0);
+                                ShowWindow(GameClassListForms[i].intptr, SW_HIDE);
                             }
                         }
                     }
@@ -912,13 +911,13 @@ namespace LorveNia
                     {
                         if (GameClassListForms[i]._AnnTags == _anntags)
                         {
-                            ShowWindow(GameClassListForms[i].intptr, 5);//显示当前子游戏窗口
+                            ShowWindow(GameClassListForms[i].intptr, SW_SHOW);//显示当前子游戏窗口
                         }
                         else
                         {
                             if (!GameClassListForms[i].isseparate)//判断是否拆分，如果没有拆分，隐藏子游戏窗口
                             {
-                                ShowWindow(GameClassListForms[i].intptr, 0);
+                                ShowWindow(GameClassListForms[i].intptr, SW_HIDE);
                             }
                         }
                     }
