@@ -28,7 +28,7 @@ namespace LorveNia
         /// </summary>
         public int point_x = Screen.PrimaryScreen.WorkingArea.Width;
         public int point_y = Screen.PrimaryScreen.WorkingArea.Height;
-        public MainGame mainfrom;
+        public MainGame mainform;
         /// <summary>
         /// IsMax tells Maximize which way to toggle. True means the window currently fills the
         /// working area.
@@ -50,9 +50,9 @@ namespace LorveNia
 
         #region 窗体函数
 
-        public ListGame(MainGame _mainfrom)
+        public ListGame(MainGame _mainform)
         {
-            mainfrom = _mainfrom;//赋值登录窗体
+            mainform = _mainform;//赋值登录窗体
             InitializeComponent();
             Inntwinfor();//初始化现实的时候的默认值
             DoubleBuffered = true;
@@ -186,12 +186,12 @@ namespace LorveNia
             _games.TopLevel = false;//设置子窗体是否设为Windows顶级窗体
             // Reading Handle forces the child window to be created. It is narrowed to int because
             // the imported GetWindowText and GetClassName take an int handle.
-            int I = Convert.ToInt32(_games.Handle.ToString());//获取子窗体句柄
+            int handle = _games.Handle.ToInt32();//获取子窗体句柄
             //获取游戏的标题
             StringBuilder WindowText = new StringBuilder(255);
             StringBuilder Classname = new StringBuilder(255);
-            GetWindowText(I, WindowText, 255);//获取游戏标题名称
-            GetClassName(I, Classname, 255);//获取游戏Linpclassame
+            GetWindowText(handle, WindowText, 255);//获取游戏标题名称
+            GetClassName(handle, Classname, 255);//获取游戏Linpclassame
             _gameclasslist.formtitle = WindowText.ToString();
             _gameclasslist.formname = _AnnTags.Name;
             _gameclasslist.lpclassname = Classname.ToString();
@@ -462,8 +462,8 @@ namespace LorveNia
             pl分割线.BackColor = ColorTranslator.FromHtml("#43b6ed");
             BackColor = ColorTranslator.FromHtml("#eff9ff");
             // Data must hold at least one entry, or this indexer throws while the form loads.
-            lblname.Text = mainfrom.toconfigure.Data[0].BoxName;
-            this.Text = mainfrom.toconfigure.Data[0].BoxName + "游戏列表";
+            lblname.Text = mainform.toconfigure.Data[0].BoxName;
+            this.Text = mainform.toconfigure.Data[0].BoxName + "游戏列表";
             #endregion
 
         }
@@ -534,7 +534,7 @@ namespace LorveNia
 
             // Clearing the reference lets the main form treat the list window as gone.
             // UpdateState("all", ...) then reports every session as ended.
-            mainfrom.listGame = null;
+            mainform.listGame = null;
             UpdateState("all", "", "");
 
             Dispose();
@@ -642,25 +642,25 @@ namespace LorveNia
                 this.Location = new Point((Screen.PrimaryScreen.WorkingArea.Width - 1400) / 2, (Screen.PrimaryScreen.WorkingArea.Height - 768) / 2);
                 for (int i = 0; i < GameClassListForms.Count; i++)
                 {
-                    Games FormXs = GameClassListForms[i]._games;
+                    Games game = GameClassListForms[i]._games;
                     if (GameClassListForms.Count > 1)
                     {
                         // With two or more games, 1400 = 160 menu + 1240 game area. A single game
                         // has no menu, so the form shrinks to 1240.
                         this.Size = new Size(1400, 768);
                         splitContainer.SplitterDistance = 160;
-                        FormXs.Width = 1240;
-                        FormXs.Height = 768;
+                        game.Width = 1240;
+                        game.Height = 768;
                     }
                     else
                     {
                         this.Size = new Size(1240, 768);
-                        FormXs.Width = 1240;
-                        FormXs.Height = 768;
+                        game.Width = 1240;
+                        game.Height = 768;
                     }
-                    FormXs.Location = plGame.Location;
-                    FormXs.lblname.Location = new Point(12, 9);
-                    FormXs.pl最大化.BackgroundImage = Properties.Resources.最大化;
+                    game.Location = plGame.Location;
+                    game.lblname.Location = new Point(12, 9);
+                    game.pl最大化.BackgroundImage = Properties.Resources.最大化;
                 }
                 IsMax = false;
             }
@@ -673,12 +673,12 @@ namespace LorveNia
                 splitContainer.SplitterDistance = 160;
                 for (int i = 0; i < GameClassListForms.Count; i++)
                 {
-                    Games FormXs = GameClassListForms[i]._games;
-                    FormXs.Width = plGame.Width;
-                    FormXs.Height = plGame.Height;
-                    FormXs.Location = plGame.Location;
-                    FormXs.lblname.Location = new Point(12, 9);
-                    FormXs.pl最大化.BackgroundImage = Properties.Resources.还原;
+                    Games game = GameClassListForms[i]._games;
+                    game.Width = plGame.Width;
+                    game.Height = plGame.Height;
+                    game.Location = plGame.Location;
+                    game.lblname.Location = new Point(12, 9);
+                    game.pl最大化.BackgroundImage = Properties.Resources.还原;
                 }
                 IsMax = true;
             }
@@ -788,9 +788,9 @@ namespace LorveNia
                 _anntags.pbImageAN.BackgroundImage = Properties.Resources.标签关闭按钮;
 
 
-                aa.InitialDelay = 100;
-                aa.ShowAlways = true;
-                aa.SetToolTip(_anntags, _anntags.Name);
+                toolTip.InitialDelay = 100;
+                toolTip.ShowAlways = true;
+                toolTip.SetToolTip(_anntags, _anntags.Name);
 
             }
         }
@@ -866,9 +866,9 @@ namespace LorveNia
             _anntags.lblname.ForeColor = ColorTranslator.FromHtml("#333333");
             _anntags.pbImageAN.BackgroundImage = Properties.Resources.标签关闭按钮;
 
-            aa.InitialDelay = 100;
-            aa.ShowAlways = true;
-            aa.SetToolTip(_ANlbl, _anntags.Name);
+            toolTip.InitialDelay = 100;
+            toolTip.ShowAlways = true;
+            toolTip.SetToolTip(_ANlbl, _anntags.Name);
         }
         private void lblname_MouseLeave(object sender, EventArgs e)
         {
@@ -1007,13 +1007,13 @@ namespace LorveNia
 
         public void UpdateState(string all, string sId, string uId)
         {
-            mainfrom.UpdateState(all, sId, uId);
+            mainform.UpdateState(all, sId, uId);
         }
 
         #region 窗体设计器生成的代码
 
         private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.ToolTip aa;
+        private System.Windows.Forms.ToolTip toolTip;
         public System.Windows.Forms.Label lblname;
         public System.Windows.Forms.FlowLayoutPanel fpleft;
         public System.Windows.Forms.Panel plGame;
@@ -1032,7 +1032,7 @@ namespace LorveNia
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.aa = new System.Windows.Forms.ToolTip(this.components);
+            this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.splitContainer = new System.Windows.Forms.SplitContainer();
             this.pl分割线 = new System.Windows.Forms.Panel();
             this.fpleft = new System.Windows.Forms.FlowLayoutPanel();
