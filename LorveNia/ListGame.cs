@@ -180,7 +180,7 @@ namespace LorveNia
             _gameclasslist._games = _games;
             _games.Name = _AnnTags.Name;
             _games.Text = _AnnTags.Name;
-            _games.lblname.Text = _AnnTags.Name.ToString();//设置子窗体的名称等于游戏名称
+            _games.lblname.Text = _AnnTags.Name;//设置子窗体的名称等于游戏名称
             // TopLevel must be false before the form goes into plGame.Controls. Windows Forms
             // refuses to add a top-level form as a child control.
             _games.TopLevel = false;//设置子窗体是否设为Windows顶级窗体
@@ -299,7 +299,7 @@ namespace LorveNia
                 }
             }
 
-            _AnnTags.lblname.Text = _AnnTags.Name.ToString();
+            _AnnTags.lblname.Text = _AnnTags.Name;
 
             // The label is tried at 10, then 9, then 8 leading characters (at most the whole name)
             // plus "..". After each trim the width is checked again against 90 px. A name still too
@@ -361,21 +361,19 @@ namespace LorveNia
         /// <param name="_AnnTags"></param>
         public void AnXZ(AnnTags _AnnTags)
         {
-            AnnTags _anntags = _AnnTags;
             // Every child of fpleft is cast to AnnTags here and in the hover handlers, so fpleft
             // must hold nothing else.
             foreach (Control item in fpleft.Controls)
             {
-                if (_anntags.Name == item.Name)
+                if (_AnnTags.Name == item.Name)
                 {
-                    _anntags.BackColor = ColorTranslator.FromHtml("#96dcfe");
-                    _anntags.lblname.ForeColor = ColorTranslator.FromHtml("#0a9fe7");
-                    _anntags.pbImageAN.BackgroundImage = Properties.Resources.标签关闭按钮;
+                    _AnnTags.BackColor = ColorTranslator.FromHtml("#96dcfe");
+                    _AnnTags.lblname.ForeColor = ColorTranslator.FromHtml("#0a9fe7");
+                    _AnnTags.pbImageAN.BackgroundImage = Properties.Resources.标签关闭按钮;
                 }
                 else
                 {
-                    AnnTags anntags = _AnnTags;
-                    anntags = (AnnTags)item;
+                    AnnTags anntags = (AnnTags)item;
                     anntags.BackColor = ColorTranslator.FromHtml("#0a9fe7");
                     anntags.lblname.ForeColor = Color.White;
                     anntags.pbImageAN.BackgroundImage = null;/*当移开时设置背景图片为空*/
@@ -383,7 +381,7 @@ namespace LorveNia
             }
             // ANName is the selected tag. The hover handlers compare against it to decide which
             // tag keeps the highlighted colours after the mouse leaves.
-            ANName = _anntags.Name;//储存按钮的名称
+            ANName = _AnnTags.Name;//储存按钮的名称
         }
 
         /// <summary>
@@ -448,7 +446,7 @@ namespace LorveNia
         private void ListGame_Load(object sender, EventArgs e)
         {
             #region 设置默认值
-            this.FormBorderStyle = (FormBorderStyle)FormBorderStyle.None;
+            this.FormBorderStyle = FormBorderStyle.None;
             this.StartPosition = FormStartPosition.CenterScreen;
             // TransparencyKey is SystemColors.Control, so any area left in that colour becomes
             // see-through. These back colours replace the designer's Control colour to keep the
@@ -797,10 +795,9 @@ namespace LorveNia
 
         private void 导航按钮_MouseLeave(object sender, EventArgs e)
         {
-            AnnTags _anntags = (AnnTags)sender;
             foreach (Control item in fpleft.Controls)
             {
-                _anntags = (AnnTags)item;
+                AnnTags _anntags = (AnnTags)item;
                 if (_anntags.Name == ANName)//鼠标移开之后判断是否为选中的菜单
                 {
                     _anntags.BackColor = ColorTranslator.FromHtml("#96dcfe");
@@ -846,8 +843,7 @@ namespace LorveNia
                 }
                 else
                 {
-                    AnnTags anntags = (AnnTags)sender;
-                    anntags = (AnnTags)item;
+                    AnnTags anntags = (AnnTags)item;
                     anntags.BackColor = ColorTranslator.FromHtml("#0a9fe7");
                     anntags.lblname.ForeColor = Color.White;
                     anntags.pbImageAN.BackgroundImage = null;/*当移开时设置背景图片为空*/
@@ -872,12 +868,9 @@ namespace LorveNia
         }
         private void lblname_MouseLeave(object sender, EventArgs e)
         {
-            Label _ANlbl = (Label)sender;
-            Control.ControlAccessibleObject accObj = (Control.ControlAccessibleObject)_ANlbl.Parent.AccessibilityObject;
-            AnnTags _anntags = (AnnTags)accObj.Owner;
             foreach (Control item in fpleft.Controls)
             {
-                _anntags = (AnnTags)item;
+                AnnTags _anntags = (AnnTags)item;
                 if (_anntags.Name == ANName)
                 {
                     _anntags.BackColor = ColorTranslator.FromHtml("#96dcfe");
@@ -924,8 +917,7 @@ namespace LorveNia
                 }
                 else
                 {
-                    AnnTags anntags = (AnnTags)accObj.Owner;
-                    anntags = (AnnTags)item;
+                    AnnTags anntags = (AnnTags)item;
                     anntags.BackColor = ColorTranslator.FromHtml("#0a9fe7");
                     anntags.lblname.ForeColor = Color.White;
                     anntags.pbImageAN.BackgroundImage = null;/*当移开时设置背景图片为空*/
@@ -944,14 +936,9 @@ namespace LorveNia
         }
         private void pbImageAN_MouseLeave(object sender, EventArgs e)
         {
-            PictureBox _ANPb = (PictureBox)sender;
-
-            Control.ControlAccessibleObject accObj = (Control.ControlAccessibleObject)_ANPb.Parent.AccessibilityObject;
-            AnnTags _anntags = (AnnTags)accObj.Owner;
             foreach (Control item in fpleft.Controls)
             {
-
-                _anntags = (AnnTags)item;
+                AnnTags _anntags = (AnnTags)item;
                 if (_anntags.Name == ANName)
                 {
                     _anntags.BackColor = ColorTranslator.FromHtml("#96dcfe");
