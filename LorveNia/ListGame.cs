@@ -494,7 +494,7 @@ namespace LorveNia
         }
         #endregion
 
-        #region Gmaes嵌套窗体的事件
+        #region Games嵌套窗体的事件
         /// <summary>
         /// 是否存在传入的AnnTags
         /// </summary>
